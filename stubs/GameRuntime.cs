@@ -38,7 +38,7 @@ public static unsafe class GameRuntime
 
     private sealed class NativeClass
     {
-        public readonly string Image, Namespace, Name;
+        public readonly string Namespace, Name;
         public readonly int FirstToken, LastToken;
         /// <summary>Each field's handle points at its NativeField.</summary>
         public readonly Dictionary<string, IntPtr> Fields = new();
@@ -46,9 +46,9 @@ public static unsafe class GameRuntime
         public bool Initialised;
         public readonly IntPtr Pointer;
 
-        public NativeClass(string image, string ns, string name, int firstToken = 0, int lastToken = -1, params (string Name, int Size)[] fields)
+        public NativeClass(string ns, string name, int firstToken = 0, int lastToken = -1, params (string Name, int Size)[] fields)
         {
-            (Image, Namespace, Name, FirstToken, LastToken) = (image, ns, name, firstToken, lastToken);
+            (Namespace, Name, FirstToken, LastToken) = (ns, name, firstToken, lastToken);
             foreach (var (fieldName, size) in fields)
             {
                 var field = (NativeField*)NativeMemory.AllocZeroed((nuint)sizeof(NativeField));
@@ -66,23 +66,25 @@ public static unsafe class GameRuntime
         public long StaticValue;
     }
 
-    private static readonly NativeClass Int64Class = new("mscorlib.dll", "System", "Int64");
-    private static readonly NativeClass StringClass = new("mscorlib.dll", "System", "String");
-    private static readonly NativeClass ExceptionClass = new("mscorlib.dll", "System", "Exception");
-    private static readonly NativeClass VersionClass = new(Firstpass, "VALVINOR", "Version", 100663378, 100663378, ("BuildNumber", sizeof(int)))
+    // The runtime's own classes of boxed values, strings and exceptions, which the proxies do not look up.
+    private static readonly NativeClass Int64Class = new("System", "Int64");
+    private static readonly NativeClass StringClass = new("System", "String");
+    private static readonly NativeClass ExceptionClass = new("System", "Exception");
+    private static readonly NativeClass VersionClass = new("VALVINOR", "Version", 100663378, 100663378, ("BuildNumber", sizeof(int)))
     {
         StaticInit = c => *(int*)StaticData(c, "BuildNumber") = BuildNumber,
     };
 
+    /// <summary>The classes of Assembly-CSharp-firstpass.dll.</summary>
     private static readonly List<NativeClass> Classes = new()
     {
-        Int64Class, StringClass, ExceptionClass, VersionClass,
-        new(Firstpass, "", "DiskSpace", 100663297, 100663299),
-        new(Firstpass, "", "FMODEventTrack", 100663328, 100663329),
-        new(Firstpass, "", "FMODEventMixerBehaviour", 100663330, 100663331),
-        new(Firstpass, "FMOD", "DSPConnection", 100664276, 100664295, ("handle", IntPtr.Size)),
-        new(Firstpass, "FMOD", "Geometry", 100664296, 100664337, ("handle", IntPtr.Size)),
-        new(Firstpass, "FMOD.Studio", "Util", 100664544, 100664545),
+        VersionClass,
+        new("", "DiskSpace", 100663297, 100663299),
+        new("", "FMODEventTrack", 100663328, 100663329),
+        new("", "FMODEventMixerBehaviour", 100663330, 100663331),
+        new("FMOD", "DSPConnection", 100664276, 100664295, ("handle", IntPtr.Size)),
+        new("FMOD", "Geometry", 100664296, 100664337, ("handle", IntPtr.Size)),
+        new("FMOD.Studio", "Util", 100664544, 100664545),
         DelegateClass("DSP_SETPARAM_FLOAT_CALLBACK", 100664397),
         DelegateClass("DSP_SETPARAM_INT_CALLBACK", 100664401),
         DelegateClass("DSP_SETPARAM_BOOL_CALLBACK", 100664405),
@@ -103,7 +105,7 @@ public static unsafe class GameRuntime
     };
 
     /// <summary>An FMOD delegate class owns four tokens: constructor, Invoke, BeginInvoke, EndInvoke.</summary>
-    private static NativeClass DelegateClass(string name, int firstToken) => new(Firstpass, "FMOD", name, firstToken, firstToken + 3);
+    private static NativeClass DelegateClass(string name, int firstToken) => new("FMOD", name, firstToken, firstToken + 3);
 
     private static NativeClass Of(IntPtr klass) => klass == IntPtr.Zero ? null : (NativeClass)GCHandle.FromIntPtr(klass).Target;
 
@@ -120,7 +122,7 @@ public static unsafe class GameRuntime
     }
 
     internal static IntPtr FindClass(string image, string ns, string name) =>
-        Classes.Find(c => c.Image == image && c.Namespace == ns && c.Name == name)?.Pointer ?? IntPtr.Zero;
+        image == Firstpass ? Classes.Find(c => c.Namespace == ns && c.Name == name)?.Pointer ?? IntPtr.Zero : IntPtr.Zero;
 
     internal static IntPtr FindField(IntPtr klass, string name) => Of(klass)?.Fields.GetValueOrDefault(name) ?? IntPtr.Zero;
 
