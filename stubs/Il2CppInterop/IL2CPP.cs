@@ -29,6 +29,5 @@ public static unsafe class IL2CPP
 
     public static string Il2CppStringToManaged(IntPtr il2CppString) => GameRuntime.ToManagedString(il2CppString);
 
-    public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj) =>
-        obj.Pointer;
+    public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj) => obj.Pointer;
 }
