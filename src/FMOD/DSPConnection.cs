@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
-using FMOD;
 
 namespace FMOD
 {

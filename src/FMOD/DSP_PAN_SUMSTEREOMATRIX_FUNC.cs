@@ -1,7 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Injection;
 
 namespace FMOD;
 

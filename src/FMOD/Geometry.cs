@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace FMOD
 {

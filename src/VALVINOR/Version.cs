@@ -1,6 +1,4 @@
 using System;
-using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
 
 namespace VALVINOR;
