@@ -7,13 +7,13 @@ public abstract class DiskSpace : Il2CppSystem.Object {
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeEnd = 29709, RefRangeStart = 29704, XrefRangeEnd = 29704, XrefRangeStart = 29700, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]get
         {
             // Static getter, so no instance pointer and no arguments are passed.
-            nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FreeSize_Public_Static_get_Int64_0, IntPtr.Zero, (void**)null, out var exc);
+            nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FreeSize_Public_Static_get_Int64_0, IntPtr.Zero, null, out var exc);
             // Must run before the unbox: a native exception leaves ptr unusable, so it is rethrown
             // as a managed exception first.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native getter returns its Int64 as a boxed object, so it is unboxed and read
             // through the pointer; a null result would fault here rather than return zero.
-            return *(long*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
+            return *(long*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
         }
     }
 

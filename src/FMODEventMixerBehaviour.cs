@@ -14,11 +14,9 @@ public class FMODEventMixerBehaviour : PlayableBehaviour
 	public unsafe FMODEventMixerBehaviour()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FMODEventMixerBehaviour>.NativeClassPtr))
 	{
-		IntPtr exc;
-		IntPtr* args = null;
 		// This runs the native constructor on the object allocated just above. Native exceptions
 		// are rethrown after the call.
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(FMODEventMixerBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		IL2CPP.il2cpp_runtime_invoke(FMODEventMixerBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

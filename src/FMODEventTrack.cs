@@ -14,11 +14,9 @@ public class FMODEventTrack : TrackAsset
 	public unsafe FMODEventTrack()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FMODEventTrack>.NativeClassPtr))
 	{
-		IntPtr exc;
-		IntPtr* args = null;
-		// The native constructor takes no arguments, so args stays null. A native exception comes
+		// The native constructor takes no arguments, so none are passed. A native exception comes
 		// back through exc and is rethrown as a managed one.
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(FMODEventTrack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		IL2CPP.il2cpp_runtime_invoke(FMODEventTrack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -12,7 +12,7 @@ public abstract class Version: Il2CppSystem.Object
     [global::Il2CppInterop.Common.Attributes.CallerCount(0), global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 30718, XrefRangeEnd = 30719, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static string GetBuildNumber()
     {
-        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBuildNumber_Public_Static_String_0, IntPtr.Zero, (void**)null, out var exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBuildNumber_Public_Static_String_0, IntPtr.Zero, null, out var exc);
         // Rethrows any native exception as managed before the result pointer is converted.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.Il2CppStringToManaged(result);
